@@ -1,0 +1,8 @@
+namespace BrireDex
+{
+    public class TokenRenewRequest
+    {
+        public string Token { get; set; }
+        public string WebServiceUrl { get; set; }
+    }
+}
