@@ -1,5 +1,4 @@
 using System;
-using CommonClasses.Entities;
 
 // ReSharper disable InconsistentNaming
 

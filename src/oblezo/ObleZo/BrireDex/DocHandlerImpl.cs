@@ -309,7 +309,10 @@ namespace BrireDex
 
             try
             {
-                sql.UpdateLocalFile(localFile);
+                if (localFile.Id == Data.Constants.SpecialValues.None)
+                    sql.AddLocalFile(localFile);
+                else
+                    sql.UpdateLocalFile(localFile);
 
                 FileSystemHelper.SetReadOnlyMode(localFile.FilePath, false);
 
@@ -319,7 +322,7 @@ namespace BrireDex
 
                     var backupFileName = FileSystemHelper.GetAppDataFolder();
                     backupFileName = file.FullName.StartsWith(backupFileName, StringComparison.OrdinalIgnoreCase)
-                        ? Path.Combine(FileSystemHelper.GetBackupFolder(), file.FullName.Remove(0, backupFileName.Length).Trim('\\')) // Files under the app data folder keep their backup copies in one place, under the backup folder.
+                        ? Path.Combine(FileSystemHelper.GetBackupFolder(), file.FullName.Remove(0, backupFileName.Length).Trim('\\', '/')) // Files under the app data folder keep their backup copies in one place, under the backup folder.
                         : Path.Combine(file.DirectoryName ?? throw new InvalidOperationException("Directory name is null"), "BrireDexBackup", file.Name);
 
                     backupFileName = FileSystemHelper.CutLongFileName(backupFileName);
@@ -353,6 +356,7 @@ namespace BrireDex
                 GetServerInteractionHelper(request.WebServiceUrl, request.Token).DownloadDocument(localFile, request.IsContactDocument);
 
                 _fileModifiedDates[localFile.FilePath] = System.IO.File.GetLastWriteTime(localFile.FilePath);
+                localFile.LocalModificationDate = _fileModifiedDates[localFile.FilePath];
 
                 sql.UpdateLocalFile(localFile);
 
