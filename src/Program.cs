@@ -95,7 +95,7 @@ namespace BrireDex
             listener.Start();
             Logger.Info("Listening for requests on port {0}", port);
 
-            Task.Run(() =>
+            new Thread(() =>
             {
                 while (true)
                 {
@@ -111,7 +111,7 @@ namespace BrireDex
                     }
                     Task.Run(() => HandleRequest(docHandler, context));
                 }
-            });
+            }) { IsBackground = true }.Start();
             return listener;
         }
 

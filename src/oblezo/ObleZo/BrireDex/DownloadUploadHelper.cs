@@ -67,7 +67,7 @@ namespace BrireDex
         /// <returns>The parameter's value, or null if the server has no such parameter</returns>
         public string GetAdminParameterAsString(string group, string name)
         {
-            var parameters = _client.getAdminParameters(group, name, _token);
+            var parameters = Call(client => client.getAdminParameters(group, name, _token));
             var table = parameters?.Tables.Count > 0 ? parameters.Tables[0] : null;
             if (table == null || table.Rows.Count == 0)
             {
@@ -97,8 +97,8 @@ namespace BrireDex
         public ServerDocumentInfo GetServerDocumentInfo(long documentId, bool isContactDocument)
         {
             var details = isContactDocument
-                ? _client.GetBrireDexContactDocumentDetailsById(documentId, _token)
-                : _client.GetBrireDexDocumentDetailsById(documentId, _token);
+                ? Call(client => client.GetBrireDexContactDocumentDetailsById(documentId, _token))
+                : Call(client => client.GetBrireDexDocumentDetailsById(documentId, _token));
             return ToServerDocumentInfo(details);
         }
 
@@ -108,7 +108,7 @@ namespace BrireDex
         /// <param name="caseId">Case ID</param>
         public List<ServerDocumentInfo> GetAllServerDocumentInfo(long caseId)
         {
-            var allDetails = _client.GetAllBrireDexDocumentDetails(caseId, _token) ?? new Dictionary<string, object>[0];
+            var allDetails = Call(client => client.GetAllBrireDexDocumentDetails(caseId, _token));
             return allDetails.Select(ToServerDocumentInfo).ToList();
         }
 
@@ -120,8 +120,8 @@ namespace BrireDex
         public void DownloadDocument(Entities.LocalFile localFile, bool isContactDocument)
         {
             var content = isContactDocument
-                ? _client.GetContactDocumentById(localFile.DocumentId, _token)
-                : _client.GetDocumentById(localFile.DocumentId, _token);
+                ? Call(client => client.GetContactDocumentById(localFile.DocumentId, _token))
+                : Call(client => client.GetDocumentById(localFile.DocumentId, _token));
 
             Directory.CreateDirectory(Path.GetDirectoryName(localFile.FilePath));
             File.WriteAllBytes(localFile.FilePath, content);
@@ -136,8 +136,8 @@ namespace BrireDex
         public bool IsActualVersion(Entities.LocalFile localFile)
         {
             var lastChanged = localFile.ContactDocument == 1
-                ? _client.GetLastChangedTimeByContactDocId(localFile.DocumentId, _token)
-                : _client.GetLastChangedTimeByDocId(localFile.DocumentId, _token);
+                ? Call(client => client.GetLastChangedTimeByContactDocId(localFile.DocumentId, _token))
+                : Call(client => client.GetLastChangedTimeByDocId(localFile.DocumentId, _token));
             Logger.Debug("Server last change: {0}, local server modification date: {1}", lastChanged, localFile.ServerModificationDate);
             return lastChanged <= localFile.ServerModificationDate;
         }
@@ -159,8 +159,8 @@ namespace BrireDex
         public void UploadDocumentCopy(Entities.LocalFile localFile)
         {
             var copyId = localFile.ContactDocument == 1
-                ? _client.CopyContactDocument(localFile.DocumentId, _token)
-                : _client.CopyDocument(localFile.DocumentId, _token);
+                ? Call(client => client.CopyContactDocument(localFile.DocumentId, _token))
+                : Call(client => client.CopyDocument(localFile.DocumentId, _token));
             Logger.Info("Document {0} copied on the server as {1}", localFile.DocumentId, copyId);
             SaveDocument(copyId, localFile);
         }
@@ -170,7 +170,7 @@ namespace BrireDex
         /// </summary>
         public bool IsDocumentOverwriteEnabled()
         {
-            return _client.GetDocumentOverwriteEnabled(_token);
+            return Call(client => client.GetDocumentOverwriteEnabled(_token));
         }
 
         /// <summary>
@@ -182,17 +182,33 @@ namespace BrireDex
         public void SetServerDocumentLock(Entities.LocalFile localFile, bool isLocked, int userId)
         {
             Logger.Debug("Setting lock of document {0} to {1}", localFile.DocumentId, isLocked);
-            _client.SetDocumentLock(localFile.DocumentId, localFile.ContactDocument == 1, isLocked, userId, _token);
+            Call(client =>
+            {
+                client.SetDocumentLock(localFile.DocumentId, localFile.ContactDocument == 1, isLocked, userId, _token);
+                return isLocked;
+            });
         }
 
         private DateTime SaveDocument(long documentId, Entities.LocalFile localFile)
         {
             var content = File.ReadAllBytes(localFile.FilePath);
             var modificationTime = localFile.ContactDocument == 1
-                ? _client.SaveContactDocumentFileById(content, documentId, true, _token)
-                : _client.SaveDocumentFileById(content, documentId, true, _token);
+                ? Call(client => client.SaveContactDocumentFileById(content, documentId, true, _token))
+                : Call(client => client.SaveDocumentFileById(content, documentId, true, _token));
             Logger.Info("Uploaded document {0}: {1} bytes", documentId, content.Length);
             return modificationTime;
+        }
+
+        /// <summary>
+        /// Calls the service one call at a time: under Mono the client's message formatter
+        /// fills its serializer cache without a lock, and concurrent first calls corrupt it
+        /// </summary>
+        private T Call<T>(Func<ZalsaDexClient, T> operation)
+        {
+            lock (_client)
+            {
+                return operation(_client);
+            }
         }
 
         private static ServerDocumentInfo ToServerDocumentInfo(Dictionary<string, object> details)
