@@ -71,6 +71,7 @@ namespace BrireDex.Data
                     existingFile.SaUrlForTokenRenewal = localFile.SaUrlForTokenRenewal;
                     existingFile.WebServiceUrlClearText = localFile.WebServiceUrlClearText;
                     existingFile.Version = localFile.Version;
+                    existingFile.UserId = localFile.UserId;
                     
                     db.SaveChanges();
                 }

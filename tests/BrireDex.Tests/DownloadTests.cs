@@ -101,23 +101,34 @@ namespace BrireDex.Tests
             Assert.Single(Messages, "Downloading file: Notes.txt");
 
             Save(ServerFile(NotesOnServer), "server edit");
-            OpenNotes(3);
+            var otherUser = Request("download_open", 12);
+            otherUser.UserId = 8;
+            Handler.ProcessRequest(otherUser);
+            WaitForMessage("Error: Access denied", 3);
             Assert.EndsWith("server edit", File.ReadAllText(NotesPath));
+            Assert.Equal(8, new SqlHelper().GetLocalFileByFilePath(NotesPath).UserId);
             Assert.EndsWith("local edit", File.ReadAllText(Path.Combine(FileSystemHelper.GetBackupFolder(), "C-2024-001", "12", "Notes.txt")));
         }
 
         [Fact]
         public void Backup_TakesTheNextFreeNumberedName()
         {
-            OpenNotes();
-            for (var edit = 1; edit <= 3; edit++)
+            const string minutesOnServer = "cases/1001 C-2024-001/14_Minutes";
+            File.WriteAllText(ServerFile(minutesOnServer), "minutes, a file name without an extension");
+            var opened = 0;
+            for (var edit = 0; edit <= 3; edit++)
             {
-                Save(ServerFile(NotesOnServer), "server edit " + edit);
-                OpenNotes(edit + 1);
+                foreach (var document in new[] { NotesOnServer, minutesOnServer })
+                {
+                    if (edit > 0)
+                        Save(ServerFile(document), "server edit " + edit);
+                    Handler.ProcessRequest(Request("download_open", document == NotesOnServer ? 12 : 14));
+                    WaitForMessage("Error: Access denied", ++opened);
+                }
             }
 
-            var backups = Directory.GetFiles(Path.Combine(FileSystemHelper.GetBackupFolder(), "C-2024-001", "12")).Select(Path.GetFileName).OrderBy(name => name);
-            Assert.Equal(new[] { "Notes.txt", "Notes_0001.txt", "Notes_0002.txt" }, backups);
+            var backups = Directory.GetFiles(Path.Combine(FileSystemHelper.GetBackupFolder(), "C-2024-001"), "*", SearchOption.AllDirectories).Select(Path.GetFileName).OrderBy(name => name);
+            Assert.Equal(new[] { "Minutes", "Minutes_0001", "Minutes_0002", "Notes.txt", "Notes_0001.txt", "Notes_0002.txt" }, backups);
         }
     }
 }

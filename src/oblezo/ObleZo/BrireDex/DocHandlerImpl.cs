@@ -333,7 +333,7 @@ namespace BrireDex
                     {
                         // filename:     name_0001.ext or _0001.ext if original name was empty
                         var suffix = $"_{counter++:0000}";
-                        backupFileName = fileName.Insert(fileName.LastIndexOf('.'), suffix);
+                        backupFileName = fileName.Insert(fileName.Length - Path.GetExtension(fileName).Length, suffix);
                     }
 
                     Directory.CreateDirectory(Path.GetDirectoryName(backupFileName) ?? throw new InvalidOperationException("Directory name is null: " + backupFileName));
