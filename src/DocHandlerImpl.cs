@@ -95,9 +95,9 @@ namespace BrireDex
             _fsWatcher.EnableRaisingEvents = true;
 
             // Add event handlers.
-            _fsWatcher.Changed += new FileSystemEventHandler(OnChanged);
-            _fsWatcher.Created += new FileSystemEventHandler(OnCreated);
-            _fsWatcher.Renamed += new RenamedEventHandler(OnRenamed);
+            _fsWatcher.Changed += OnChanged;
+            _fsWatcher.Created += OnCreated;
+            _fsWatcher.Renamed += OnRenamed;
 
             StartBackgroundUpload();
         }
@@ -111,7 +111,7 @@ namespace BrireDex
             try
             {
                 Logger.Debug("Checking file: " + FileSystemHelper.GetFileNameFromPath(filePath));
-                DateTime curDt = System.IO.File.GetLastWriteTime(filePath);
+                DateTime curDt = File.GetLastWriteTime(filePath);
                 DateTime lastUploadedDt;
                 _fileModifiedDates.TryGetValue(filePath, out lastUploadedDt);
 
@@ -285,8 +285,8 @@ namespace BrireDex
                     ),
                     ServerModificationDate = DateTime.MinValue,
                     LocalModificationDate = DateTime.Now,
-                    ContactDocument = request.IsContactDocument != false ? 1 : 0,
-                    Version = 1,
+                    ContactDocument = request.IsContactDocument ? 1 : 0,
+                    Version = Entities.Versions.CurrentVersion,
                 };
             }
 
@@ -318,11 +318,11 @@ namespace BrireDex
 
                 if (file.Exists)
                 {
-                    Logger.Info($"Starting download. Old copy already exist on the disk, backing it up");
+                    Logger.Info("Starting download. Old copy already exist on the disk, backing it up");
 
-                    var backupFileName = FileSystemHelper.GetAppDataFolder();
-                    backupFileName = file.FullName.StartsWith(backupFileName, StringComparison.OrdinalIgnoreCase)
-                        ? Path.Combine(FileSystemHelper.GetBackupFolder(), file.FullName.Remove(0, backupFileName.Length).Trim('\\', '/')) // Files under the app data folder keep their backup copies in one place, under the backup folder.
+                    var appDataFolder = FileSystemHelper.GetAppDataFolder();
+                    var backupFileName = file.FullName.StartsWith(appDataFolder, StringComparison.OrdinalIgnoreCase)
+                        ? Path.Combine(FileSystemHelper.GetBackupFolder(), file.FullName.Remove(0, appDataFolder.Length).Trim('\\', '/')) // Files under the app data folder keep their backup copies in one place, under the backup folder.
                         : Path.Combine(file.DirectoryName ?? throw new InvalidOperationException("Directory name is null"), "BrireDexBackup", file.Name);
 
                     backupFileName = FileSystemHelper.CutLongFileName(backupFileName);
@@ -355,7 +355,7 @@ namespace BrireDex
                 }
                 GetServerInteractionHelper(request.WebServiceUrl, request.Token).DownloadDocument(localFile, request.IsContactDocument);
 
-                _fileModifiedDates[localFile.FilePath] = System.IO.File.GetLastWriteTime(localFile.FilePath);
+                _fileModifiedDates[localFile.FilePath] = File.GetLastWriteTime(localFile.FilePath);
                 localFile.LocalModificationDate = _fileModifiedDates[localFile.FilePath];
 
                 sql.UpdateLocalFile(localFile);
@@ -411,7 +411,7 @@ namespace BrireDex
                     continue;
                 }
 
-                if (!System.IO.File.Exists(localFile.FilePath))
+                if (!File.Exists(localFile.FilePath))
                 {
                     Logger.Warn("file doesn't exists on the disk - removing from the database. File path: " + localFile.FilePath.GetFileNameFromPath());
                     sql.RemoveLocalFile(localFile.FilePath);
@@ -425,7 +425,7 @@ namespace BrireDex
                     continue;
                 }
 
-                var lastWrite = System.IO.File.GetLastWriteTime(localFile.FilePath);
+                var lastWrite = File.GetLastWriteTime(localFile.FilePath);
                 if (localFile.LocalModificationDate == null)
                 {
                     Logger.Info("LocalModificationDate is null for file: {0}, setting to {1}", localFile.FilePath.GetFileNameFromPath(), lastWrite);
@@ -480,8 +480,7 @@ namespace BrireDex
                 return false;
             }
 
-            DateTime lastAccessTime = fileInfo.LastWriteTime;
-            if (lastAccessTime <= localFile.LocalModificationDate)
+            if (fileInfo.LastWriteTime <= localFile.LocalModificationDate)
             {
                 Logger.Info($"LastWrite: {fileInfo.LastWriteTime} <= LastModification: {localFile.LocalModificationDate}. Stopping upload");
                 return false;
@@ -540,7 +539,7 @@ namespace BrireDex
                     }
                     if (FileSystemHelper.CanOpen(localFile.FilePath))
                     {
-                        Logger.Debug($"File can be opened, unlock on the server as well");
+                        Logger.Debug("File can be opened, unlock on the server as well");
                         SetServerDocumentLock(localFile, false, localFile.UserId);
                     }
 
@@ -614,7 +613,7 @@ namespace BrireDex
                                 UploadFile(file, false);
                             }
                         }
-                        System.Threading.Thread.Sleep(DocHandlerConfiguration.UploadRetryInterval);
+                        Thread.Sleep(DocHandlerConfiguration.UploadRetryInterval);
                     }
                 });
         }
@@ -632,7 +631,7 @@ namespace BrireDex
                         var lastRefreshTime = DateTime.Now;
                         while (!FileSystemHelper.CanOpen(localFile.FilePath))
                         {
-                            System.Threading.Thread.Sleep(DocHandlerConfiguration.WatcherTryOpenFileInterval);
+                            Thread.Sleep(DocHandlerConfiguration.WatcherTryOpenFileInterval);
                             try
                             {
                                 if (DateTime.Now - lastRefreshTime >= DocHandlerConfiguration.WatcherKeepFileLockedInterval)
@@ -1024,7 +1023,6 @@ namespace BrireDex
                 try
                 {
                     action();
-                    return;
                 }
                 catch (IOException ioException)
                 {
