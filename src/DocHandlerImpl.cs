@@ -187,6 +187,7 @@ namespace BrireDex
             }
             catch (Exception x)
             {
+                _changedFileNames.Remove(e.FullPath);
                 Logger.Error($"Unhandled exception in OnChanged Handler: {x}");
             }
         }
@@ -223,6 +224,7 @@ namespace BrireDex
             }
             catch (Exception x)
             {
+                _renamedFileNames.Remove(e.FullPath);
                 Logger.Error($"Unhandled exception in OnRenamed Handler: {x}");
             }
         }
@@ -259,6 +261,7 @@ namespace BrireDex
             }
             catch (Exception x)
             {
+                _createdFileNames.Remove(e.FullPath);
                 Logger.Error($"Unhandled exception in OnCreated Hander: {x}");
             }
         }
@@ -503,7 +506,8 @@ namespace BrireDex
                     return false;
                 }
 
-                _isBeingUploaded[localFile.FilePath] = new ServerRequestInfo { FileSize = fileInfo.Length, FileName = fileInfo.Name, StartOperationTime = DateTime.Now };
+                if (!_isBeingUploaded.TryAdd(localFile.FilePath, new ServerRequestInfo { FileSize = fileInfo.Length, FileName = fileInfo.Name, StartOperationTime = DateTime.Now }))
+                    return false;
                 try
                 {
 
@@ -656,9 +660,15 @@ namespace BrireDex
                     {
                         Logger.Debug("Looks like editor is closed, stop watching file: " + localFile.FilePath.GetFileNameFromPath());
                         Logger.Debug("Unlocking the file: " + localFile.FilePath.GetFileNameFromPath());
-                        SetServerDocumentLock(localFile, false, userId);
-                        // check for changes, send to DB - and the server.
-                        CheckIfFileShouldBeUploaded(localFile.FilePath);
+                        try
+                        {
+                            SetServerDocumentLock(localFile, false, userId);
+                        }
+                        finally
+                        {
+                            // check for changes, send to DB - and the server.
+                            CheckIfFileShouldBeUploaded(localFile.FilePath);
+                        }
                     }
                 });
         }

@@ -1,5 +1,8 @@
+using System;
 using System.IO;
 using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using BrireDex.Data;
 using Xunit;
@@ -35,6 +38,48 @@ namespace BrireDex.Tests
 
             Assert.Equal(File.ReadAllText(NotesPath), File.ReadAllText(ServerFile(NotesOnServer)));
             Assert.Equal(new[] { "Uploaded: Notes.txt" }, Messages.Skip(2));
+        }
+
+        [Fact]
+        public void TwoChecksReachingOneFileTogether_UploadItOnce()
+        {
+            var handler = new TogetherHandler((message, icon, title, timeout) => Messages.Enqueue(message), (fileName, overwriteEnabled) =>
+            {
+                ConflictQuestions.Enqueue(fileName);
+                return DialogResult.No;
+            });
+            handler.ProcessRequest(Request("download_open", 12));
+            WaitForMessage("Error: Access denied");
+            Save(NotesPath, "saved by the editor");
+
+            handler.HeldBack = 2;
+            Task.WaitAll(Enumerable.Range(0, 2).Select(_ => Task.Run(() =>
+                handler.OnChanged(this, new FileSystemEventArgs(WatcherChangeTypes.Changed, Path.GetDirectoryName(NotesPath), "Notes.txt")))).ToArray());
+
+            Assert.Single(Messages, "Uploaded: Notes.txt");
+            Assert.Empty(ConflictQuestions);
+        }
+
+        /// <summary>
+        /// Once HeldBack is 2, holds the next two uploads at their server lookup until both have reached it, as a watcher
+        /// event and the background retry that check one file at the same time
+        /// </summary>
+        private class TogetherHandler : DocHandlerImpl
+        {
+            private readonly Barrier _together = new Barrier(2);
+            public int HeldBack;
+
+            public TogetherHandler(ShowTrayMessageDelegate showTrayMessage, GetOverrideDiscardCopyDelegate getOverrideDiscardCopy)
+                : base(showTrayMessage, null, null, getOverrideDiscardCopy)
+            {
+            }
+
+            protected override DownloadUploadHelper GetServerInteractionHelper(string url, string token = null)
+            {
+                if (token == null && Interlocked.Decrement(ref HeldBack) >= 0)
+                    _together.SignalAndWait(TimeSpan.FromSeconds(5));
+                return base.GetServerInteractionHelper(url, token);
+            }
         }
 
         [Fact]
