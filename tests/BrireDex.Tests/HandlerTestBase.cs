@@ -121,8 +121,8 @@ namespace BrireDex.Tests
             File.AppendAllText(path, text);
         }
 
-        protected void Changed(string path) =>
-            Handler.OnChanged(this, new FileSystemEventArgs(WatcherChangeTypes.Changed, Path.GetDirectoryName(path), Path.GetFileName(path)));
+        protected void Changed(string path, DocHandlerImpl handler = null) =>
+            (handler ?? Handler).OnChanged(this, new FileSystemEventArgs(WatcherChangeTypes.Changed, Path.GetDirectoryName(path), Path.GetFileName(path)));
 
         protected void WriteParameters(params string[] lines) => File.WriteAllLines(ServerFile("parameters.csv"), lines);
 

@@ -53,8 +53,7 @@ namespace BrireDex.Tests
             Save(NotesPath, "saved by the editor");
 
             handler.HeldBack = 2;
-            Task.WaitAll(Enumerable.Range(0, 2).Select(_ => Task.Run(() =>
-                handler.OnChanged(this, new FileSystemEventArgs(WatcherChangeTypes.Changed, Path.GetDirectoryName(NotesPath), "Notes.txt")))).ToArray());
+            Task.WaitAll(Enumerable.Range(0, 2).Select(_ => Task.Run(() => Changed(NotesPath, handler))).ToArray());
 
             Assert.Single(Messages, "Uploaded: Notes.txt");
             Assert.Empty(ConflictQuestions);
